@@ -1,30 +1,28 @@
-// The start: plays the engine's part, sending a small scene's scripts its messages.
-using System;
+// The start: plays the engine's part.
+using static System.Console;
 using UnityEngine;
 
-public static class Program {
+static class Program {
 	public static void Main () {
 		var section = new GameObject();
 		section.AddComponent<partScript>().traffic = new[] { new GameObject { name = "bus" }, new GameObject { name = "truck" } };
-		var point = new GameObject();
-		point.transform.position = new Vector3 { x = 5, z = 20 };
-		var waypoint = point.AddComponent<wayPointScript>();
+		var waypoint = section.AddComponent<wayPointScript>();
 		waypoint.parentTrack = section;
-		point.SendMessage("Start");
+		section.SendMessage("Start");
 		var vehicle = waypoint.waypointVhicle;
 		vehicle.transform.position = new Vector3 { z = 99 };
 		section.SendMessage("OnBecameVisible");
-		point.SendMessage("FixedUpdate");
+		section.SendMessage("FixedUpdate");
 		var position = vehicle.transform.position;
-		Console.WriteLine($"{vehicle.name} put back at {position.x}, {position.y}, {position.z}");
+		WriteLine($"{vehicle.name} put back at {position.x}, {position.y}, {position.z}");
 		vehicle.AddComponent<Rigidbody>();
-		var marker = new GameObject { tag = "visibleTrigger" };
-		marker.AddComponent<visibleTriggerScript>().car = vehicle;
+		var marker = new GameObject { tag = "visibleTrigger" }.AddComponent<Collider>();
+		marker.gameObject.AddComponent<visibleTriggerScript>().car = vehicle;
 		var zone = new GameObject();
 		zone.AddComponent<cameraTriggerScript>();
-		zone.SendMessage("OnTriggerExit", marker.AddComponent<Collider>());
-		Console.WriteLine("left the zone, car active: " + vehicle.activeSelf);
-		zone.SendMessage("OnTriggerEnter", marker.GetComponent<Collider>());
-		Console.WriteLine("entered the zone, car active: " + vehicle.activeSelf);
+		zone.SendMessage("OnTriggerExit", marker);
+		WriteLine("left the zone, car active: " + vehicle.activeSelf);
+		zone.SendMessage("OnTriggerEnter", marker);
+		WriteLine("entered the zone, car active: " + vehicle.activeSelf);
 	}
 }

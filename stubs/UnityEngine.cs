@@ -1,4 +1,4 @@
-// Stand-in for Unity, the engine: only the members that src/ and Program.cs use.
+// Stand-in for Unity, the engine: only the members src/ and Program.cs use.
 using System.Collections.Generic;
 using System.Reflection;
 
