@@ -16,8 +16,7 @@ public	GameObject[] nextTargets;
 	void Start () {
 
 		if (isRespawn) {
-			// Picks one vehicle at random from the parent section's traffic array; an empty array
-			// leaves nothing to spawn.
+			// Picks one vehicle at random from the parent section's traffic array.
 			waypointVhicle=Instantiate(parentTrack.GetComponent<partScript>().traffic[Random.Range(0,parentTrack.GetComponent<partScript>().traffic.Length)],transform.position,transform.rotation) as GameObject;
 
 		}
